@@ -102,7 +102,8 @@ namespace Infragistics.Win.UltraWinGrid
 
     /// <summary>
     /// A DataGridView that, once initialised, shows the columns of the band in DisplayLayout:
-    /// named by key, headed by caption, in the order of their visible positions.
+    /// named by key, headed by caption (by key where none is set), added in the order of their
+    /// visible positions.
     /// </summary>
     public class UltraGrid : DataGridView, ISupportInitialize
     {
@@ -119,8 +120,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             foreach (var band in DisplayLayout.BandsSerializer)
             {
-                var columns = band.Columns.Cast<UltraGridColumn>().ToList();
-                foreach (var column in columns)
+                foreach (var column in band.Columns.Cast<UltraGridColumn>().OrderBy(each => each.Header.VisiblePosition))
                 {
                     var shown = new DataGridViewTextBoxColumn
                     {
@@ -136,9 +136,6 @@ namespace Infragistics.Win.UltraWinGrid
                             ContentAlignment.MiddleLeft, column.CellAppearance.TextHAlign, column.CellAppearance.TextVAlign);
                     Columns.Add(shown);
                 }
-                int position = 0;
-                foreach (var column in columns.OrderBy(c => c.Header.VisiblePosition))
-                    Columns[column.Key].DisplayIndex = position++;
                 AllowUserToAddRows = band.Override.AllowAddNew == AllowAddNew.Yes;
                 AllowUserToDeleteRows = band.Override.AllowDelete != DefaultableBoolean.False
                     && DisplayLayout.Override.AllowDelete != DefaultableBoolean.False;
