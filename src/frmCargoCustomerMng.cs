@@ -164,6 +164,7 @@ namespace DormeVan.WinCargoTruck
 			// Windows 窗体设计器支持所必需的
 			//
 			InitializeComponent();
+			this.Load += new System.EventHandler(this.frmCargoCustomerMng_Load);
 		}
 
 		/// <summary>

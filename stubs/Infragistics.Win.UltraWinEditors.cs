@@ -53,10 +53,15 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit() { }
     }
 
-    /// <summary>A DateTimePicker; ReadOnly disables it, so that a user cannot change it.</summary>
+    /// <summary>A DateTimePicker of short dates; ReadOnly disables it, so that a user cannot change it.</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
         private bool readOnly;
+
+        public UltraDateTimeEditor()
+        {
+            Format = DateTimePickerFormat.Short;
+        }
 
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; Enabled = !value; } }
