@@ -1,6 +1,7 @@
 // Stand-in for ComponentOne's C1SizerLight: once the form is loaded it remembers the form's client
 // size and each control's bounds, and on every resize scales each control by the ratio of the new
 // client size to the remembered one. Fonts are left alone (ResizeFonts is false wherever it is set).
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -50,8 +51,8 @@ namespace C1.Win.C1Sizer
             {
                 Rectangle was;
                 if (!(control is TabPage) && bounds.TryGetValue(control, out was))
-                    control.SetBounds((int)System.Math.Round(was.X * x), (int)System.Math.Round(was.Y * y),
-                        (int)System.Math.Round(was.Width * x), (int)System.Math.Round(was.Height * y));
+                    control.SetBounds((int)Math.Round(was.X * x), (int)Math.Round(was.Y * y),
+                        (int)Math.Round(was.Width * x), (int)Math.Round(was.Height * y));
                 Scale(control, x, y);
             }
         }
