@@ -1901,7 +1901,7 @@ namespace DormeVan.WinCargoTruck
             appearance61.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButton1.Appearance = appearance61;
             this.ultraButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPCommandButton;
-            this.ultraButton1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.ultraButton1.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.ultraButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ultraButton1.Location = new System.Drawing.Point(636, 8);
             this.ultraButton1.Name = "ultraButton1";

@@ -807,7 +807,7 @@ namespace DormeVan.WinCargoTruck
             appearance14.ImageVAlign = Infragistics.Win.VAlign.Middle;
             this.ultraButton1.Appearance = appearance14;
             this.ultraButton1.ButtonStyle = Infragistics.Win.UIElementButtonStyle.Office2003ToolbarButton;
-            this.ultraButton1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.ultraButton1.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.ultraButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.ultraButton1.Location = new System.Drawing.Point(636, 7);
             this.ultraButton1.Name = "ultraButton1";

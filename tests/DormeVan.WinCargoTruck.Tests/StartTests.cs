@@ -33,12 +33,12 @@ namespace DormeVan.WinCargoTruck.Tests
         }
 
         [Fact]
-        public void SaveAndCloseEndEitherFormWithCancel()
+        public void SaveEndsEitherFormWithOkAndCloseWithCancel()
         {
-            foreach (string button in new[] { "ultraButton1", "UBClose" })
+            foreach (var button in new[] { Tuple.Create("ultraButton1", DialogResult.OK), Tuple.Create("UBClose", DialogResult.Cancel) })
             {
                 foreach (Form form in new Form[] { new frmCargoCustomerMng(), new frmCargoTruckMng() })
-                    Assert.Equal(DialogResult.Cancel, Ui.Show(form, () => Ui.Get<Button>(form, button).PerformClick()));
+                    Assert.Equal(button.Item2, Ui.Show(form, () => Ui.Get<Button>(form, button.Item1).PerformClick()));
             }
         }
     }
