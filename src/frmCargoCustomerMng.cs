@@ -29,7 +29,7 @@ namespace DormeVan.WinCargoTruck
         /// shown as the container number, "Principal" as the seal number and "FunctionPointDesc" as
         /// the container type. Code reading cells must use the key, not the caption.
         /// </summary>
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFunction;
+        private Infragistics.Win.UltraWinGrid.UltraGrid UGContainer;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
         private System.Windows.Forms.GroupBox groupBox5;
         private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
@@ -43,7 +43,7 @@ namespace DormeVan.WinCargoTruck
         /// content, "ProcessTypeID" as the operator and "ProcessTime" as the operation time.
         /// Deletion is disabled in the layout.
         /// </summary>
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGIdeaSource;
+        private Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog;
         /// <summary>
         /// Its two items carry "AllIdeasource" for FCL and "OwnIdeasource" for LCL.
         /// </summary>
@@ -415,10 +415,10 @@ namespace DormeVan.WinCargoTruck
             this.ultraTextEditor8 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel13 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel14 = new Infragistics.Win.Misc.UltraLabel();
-            this.UGFunction = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UGContainer = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraTabPageControl1 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.ultraTextEditor11 = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.UGIdeaSource = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.UGJobLog = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.UTCFunction = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.ultraTabSharedControlsPage1 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
@@ -486,10 +486,10 @@ namespace DormeVan.WinCargoTruck
             ((System.ComponentModel.ISupportInitialize)(this.ultraCombo5)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraCombo4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor8)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UGFunction)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGContainer)).BeginInit();
             this.ultraTabPageControl1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor11)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UGIdeaSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobLog)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTCFunction)).BeginInit();
             this.UTCFunction.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -1245,7 +1245,7 @@ namespace DormeVan.WinCargoTruck
             // UTPCFunction
             // 
             this.UTPCFunction.Controls.Add(this.groupBox11);
-            this.UTPCFunction.Controls.Add(this.UGFunction);
+            this.UTPCFunction.Controls.Add(this.UGContainer);
             this.UTPCFunction.Location = new System.Drawing.Point(-10000, -10000);
             this.UTPCFunction.Name = "UTPCFunction";
             this.UTPCFunction.Size = new System.Drawing.Size(773, 377);
@@ -1491,12 +1491,12 @@ namespace DormeVan.WinCargoTruck
             this.ultraLabel14.TabIndex = 100;
             this.ultraLabel14.Text = "POL：";
             // 
-            // UGFunction
+            // UGContainer
             // 
-            this.UGFunction.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.UGContainer.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.UGFunction.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.UGContainer.Cursor = System.Windows.Forms.Cursors.Hand;
             ultraGridColumn1.Header.Caption = "功能点";
             ultraGridColumn1.Header.VisiblePosition = 0;
             ultraGridColumn1.Hidden = true;
@@ -1601,18 +1601,18 @@ namespace DormeVan.WinCargoTruck
             ultraGridColumn22,
             ultraGridColumn23,
             ultraGridColumn24});
-            this.UGFunction.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
-            this.UGFunction.Font = new System.Drawing.Font("宋体", 9F);
-            this.UGFunction.Location = new System.Drawing.Point(10, 133);
-            this.UGFunction.Name = "UGFunction";
-            this.UGFunction.Size = new System.Drawing.Size(755, 237);
-            this.UGFunction.TabIndex = 4;
-            this.UGFunction.Text = "柜信息";
+            this.UGContainer.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.UGContainer.Font = new System.Drawing.Font("宋体", 9F);
+            this.UGContainer.Location = new System.Drawing.Point(10, 133);
+            this.UGContainer.Name = "UGContainer";
+            this.UGContainer.Size = new System.Drawing.Size(755, 237);
+            this.UGContainer.TabIndex = 4;
+            this.UGContainer.Text = "柜信息";
             // 
             // ultraTabPageControl1
             // 
             this.ultraTabPageControl1.Controls.Add(this.ultraTextEditor11);
-            this.ultraTabPageControl1.Controls.Add(this.UGIdeaSource);
+            this.ultraTabPageControl1.Controls.Add(this.UGJobLog);
             this.ultraTabPageControl1.Location = new System.Drawing.Point(-10000, -10000);
             this.ultraTabPageControl1.Name = "ultraTabPageControl1";
             this.ultraTabPageControl1.Size = new System.Drawing.Size(773, 377);
@@ -1627,9 +1627,9 @@ namespace DormeVan.WinCargoTruck
             this.ultraTextEditor11.Size = new System.Drawing.Size(755, 127);
             this.ultraTextEditor11.TabIndex = 117;
             // 
-            // UGIdeaSource
+            // UGJobLog
             // 
-            this.UGIdeaSource.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.UGJobLog.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             appearance49.TextHAlign = Infragistics.Win.HAlign.Center;
@@ -1723,34 +1723,34 @@ namespace DormeVan.WinCargoTruck
             ultraGridColumn45,
             ultraGridColumn46,
             ultraGridColumn47});
-            this.UGIdeaSource.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
-            this.UGIdeaSource.DisplayLayout.GroupByBox.Prompt = "将列标题拖动到该处以对该列进行分组！";
-            this.UGIdeaSource.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.WithinGroup;
-            this.UGIdeaSource.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.Free;
-            this.UGIdeaSource.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
-            this.UGIdeaSource.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
+            this.UGJobLog.DisplayLayout.BandsSerializer.Add(ultraGridBand2);
+            this.UGJobLog.DisplayLayout.GroupByBox.Prompt = "将列标题拖动到该处以对该列进行分组！";
+            this.UGJobLog.DisplayLayout.Override.AllowColMoving = Infragistics.Win.UltraWinGrid.AllowColMoving.WithinGroup;
+            this.UGJobLog.DisplayLayout.Override.AllowColSizing = Infragistics.Win.UltraWinGrid.AllowColSizing.Free;
+            this.UGJobLog.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
+            this.UGJobLog.DisplayLayout.Override.AllowGroupBy = Infragistics.Win.DefaultableBoolean.True;
             appearance53.BackColor = System.Drawing.Color.LightYellow;
             appearance53.ForeColor = System.Drawing.Color.Blue;
-            this.UGIdeaSource.DisplayLayout.Override.FixedCellAppearance = appearance53;
-            this.UGIdeaSource.DisplayLayout.Override.FixedCellSeparatorColor = System.Drawing.Color.Blue;
+            this.UGJobLog.DisplayLayout.Override.FixedCellAppearance = appearance53;
+            this.UGJobLog.DisplayLayout.Override.FixedCellSeparatorColor = System.Drawing.Color.Blue;
             appearance54.BackColor = System.Drawing.Color.LightYellow;
             appearance54.ForeColor = System.Drawing.Color.Blue;
-            this.UGIdeaSource.DisplayLayout.Override.FixedHeaderAppearance = appearance54;
-            this.UGIdeaSource.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
+            this.UGJobLog.DisplayLayout.Override.FixedHeaderAppearance = appearance54;
+            this.UGJobLog.DisplayLayout.Override.HeaderClickAction = Infragistics.Win.UltraWinGrid.HeaderClickAction.SortMulti;
             appearance55.BackColor = System.Drawing.Color.LightCyan;
-            this.UGIdeaSource.DisplayLayout.Override.RowAlternateAppearance = appearance55;
-            this.UGIdeaSource.DisplayLayout.Override.SummaryFooterCaptionVisible = Infragistics.Win.DefaultableBoolean.False;
+            this.UGJobLog.DisplayLayout.Override.RowAlternateAppearance = appearance55;
+            this.UGJobLog.DisplayLayout.Override.SummaryFooterCaptionVisible = Infragistics.Win.DefaultableBoolean.False;
             appearance56.TextHAlign = Infragistics.Win.HAlign.Right;
-            this.UGIdeaSource.DisplayLayout.Override.SummaryValueAppearance = appearance56;
-            this.UGIdeaSource.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
-            this.UGIdeaSource.DisplayLayout.UseFixedHeaders = true;
-            this.UGIdeaSource.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
-            this.UGIdeaSource.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.UGIdeaSource.Location = new System.Drawing.Point(9, 12);
-            this.UGIdeaSource.Name = "UGIdeaSource";
-            this.UGIdeaSource.Size = new System.Drawing.Size(755, 220);
-            this.UGIdeaSource.TabIndex = 22;
-            this.UGIdeaSource.Text = "操作日志";
+            this.UGJobLog.DisplayLayout.Override.SummaryValueAppearance = appearance56;
+            this.UGJobLog.DisplayLayout.ScrollStyle = Infragistics.Win.UltraWinGrid.ScrollStyle.Immediate;
+            this.UGJobLog.DisplayLayout.UseFixedHeaders = true;
+            this.UGJobLog.DisplayLayout.ViewStyleBand = Infragistics.Win.UltraWinGrid.ViewStyleBand.OutlookGroupBy;
+            this.UGJobLog.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.UGJobLog.Location = new System.Drawing.Point(9, 12);
+            this.UGJobLog.Name = "UGJobLog";
+            this.UGJobLog.Size = new System.Drawing.Size(755, 220);
+            this.UGJobLog.TabIndex = 22;
+            this.UGJobLog.Text = "操作日志";
             // 
             // UTCFunction
             // 
@@ -1996,10 +1996,10 @@ namespace DormeVan.WinCargoTruck
             ((System.ComponentModel.ISupportInitialize)(this.ultraCombo5)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraCombo4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor8)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UGFunction)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGContainer)).EndInit();
             this.ultraTabPageControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.ultraTextEditor11)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UGIdeaSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UGJobLog)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTCFunction)).EndInit();
             this.UTCFunction.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);

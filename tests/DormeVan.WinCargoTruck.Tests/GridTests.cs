@@ -13,7 +13,7 @@ namespace DormeVan.WinCargoTruck.Tests
             var form = new frmCargoCustomerMng();
             Ui.Show(form, delegate
             {
-                var grid = Ui.Get<UltraGrid>(form, "UGFunction");
+                var grid = Ui.Get<UltraGrid>(form, "UGContainer");
                 var headers = grid.Columns.Cast<DataGridViewColumn>().Where(column => column.Visible)
                     .OrderBy(column => column.DisplayIndex).Select(column => column.HeaderText);
                 Assert.Equal(new[] { "柜号", "封号", "柜型", "件数", "包装", "毛重(KGS)", "体积(CBM)", "派车号", "备注" }, headers);
@@ -28,8 +28,8 @@ namespace DormeVan.WinCargoTruck.Tests
             var booking = new frmCargoCustomerMng();
             Ui.Show(booking, delegate
             {
-                Assert.False(Ui.Get<UltraGrid>(booking, "UGIdeaSource").AllowUserToDeleteRows);
-                Assert.True(Ui.Get<UltraGrid>(booking, "UGFunction").AllowUserToDeleteRows);
+                Assert.False(Ui.Get<UltraGrid>(booking, "UGJobLog").AllowUserToDeleteRows);
+                Assert.True(Ui.Get<UltraGrid>(booking, "UGContainer").AllowUserToDeleteRows);
             });
             var dispatch = new frmCargoTruckMng();
             Ui.Show(dispatch, delegate
