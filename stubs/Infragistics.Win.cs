@@ -50,9 +50,9 @@ namespace Infragistics.Win
             if (button != null)
             {
                 button.TextAlign = Align(button.TextAlign, TextHAlign, TextVAlign);
-                if (Image is Image)
+                if (Image is Image image)
                 {
-                    button.Image = (Image)Image;
+                    button.Image = image;
                     button.ImageAlign = Align(button.ImageAlign, ImageHAlign, ImageVAlign);
                 }
             }
